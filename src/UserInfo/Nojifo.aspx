@@ -1,0 +1,2 @@
+<%@ Page %>
+Your mail address is not activated yet.
